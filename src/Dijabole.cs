@@ -25,11 +25,11 @@ namespace Putanja_dijabole
             foreach (DictionaryEntry resurs in Properties.Resources.ResourceManager.GetResourceSet(CultureInfo.InvariantCulture, true, true))
             {
                 string naziv = resurs.Key.ToString();
-                string[] delovi = naziv.Split('ß');
-                if (delovi.Length == 3 && delovi[0].StartsWith("_"))
-                    dijabole.Add(new string[] { delovi[0].Substring(1), delovi[1], delovi[2], naziv });
+                string[] delovi = naziv.Substring(1).Replace('_', ' ').Split('ß');
+                if (naziv.StartsWith("_") && delovi.Length == 3)
+                    dijabole.Add(new string[] { "." + delovi[0], delovi[1], delovi[2], naziv });
             }
-            // By calibre, then maker and model.
+            // By calibre, then maker and model as they are shown.
             dijabole.Sort((a, b) =>
             {
                 int razlika = string.CompareOrdinal(a[0], b[0]);
@@ -39,7 +39,7 @@ namespace Putanja_dijabole
             });
             foreach (string[] dijabola in dijabole)
             {
-                lB_Dijabole.Items.Add(("." + dijabola[0] + "  " + dijabola[1] + "  " + dijabola[2]).Replace('_', ' '));
+                lB_Dijabole.Items.Add(dijabola[0] + "  " + dijabola[1] + "  " + dijabola[2]);
                 nazivi.Add(dijabola[3]);
             }
         }
