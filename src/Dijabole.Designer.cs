@@ -40,6 +40,7 @@ namespace Putanja_dijabole
             // 
             this.lB_Dijabole.Font = new System.Drawing.Font("Courier New", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(238)));
             this.lB_Dijabole.FormattingEnabled = true;
+            this.lB_Dijabole.HorizontalScrollbar = true;
             this.lB_Dijabole.Location = new System.Drawing.Point(12, 12);
             this.lB_Dijabole.Name = "lB_Dijabole";
             this.lB_Dijabole.Size = new System.Drawing.Size(420, 420);
