@@ -174,7 +174,7 @@ namespace Putanja_dijabole.Tests
         protected UiTest()
         {
             string data = Environment.GetFolderPath(Environment.SpecialFolder.LocalApplicationData);
-            foreach (string maker in Directory.GetDirectories(data))
+            foreach (string maker in Directory.Exists(data) ? Directory.GetDirectories(data) : new string[0])
                 foreach (string saved in Directory.GetDirectories(maker, "Putanja_dijabole.Tests*"))
                     Directory.Delete(saved, true);
             Properties.Settings.Default.Reload();
