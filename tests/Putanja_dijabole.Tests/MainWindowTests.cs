@@ -224,6 +224,9 @@ namespace Putanja_dijabole.Tests
                 using (MemoryStream printed = new MemoryStream())
                 {
                     Assert.Equal(770, image.Width);
+                    // Every row fits: from y 100, one Courier New 9 pt row for the header and one a meter.
+                    using (Font row = new Font(new FontFamily("Courier New"), 9, FontStyle.Regular))
+                        Assert.InRange(image.Height, 100 + row.Height * (1 + Table(g).Count), int.MaxValue);
                     // A printer page drawn by the page handler holds the same table.
                     graphics.Clear(Color.White);
                     Call(g, "PrintPage", new PrintDocument(), new PrintPageEventArgs(graphics, Rectangle.Empty, Rectangle.Empty, null));
