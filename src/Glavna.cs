@@ -242,6 +242,8 @@ namespace Putanja_dijabole
             if (maxVisina == 0)
                 maxVisina = 0.1;
             Brush pozadina = new SolidBrush(Color.FromArgb(204, 255, 255));
+            // The image drawn before, and an arrow copy shown over it, are released once replaced.
+            Image prethodna = grafikon, prikazana = PBgrafikon.Image;
             // The width is f pixels per meter, and the chart ends at the last row the table
             // reached.
             grafikon = new Bitmap((tabela.Count - 1) * f, visinaGrafikona);
@@ -340,7 +342,11 @@ namespace Putanja_dijabole
                 this.panel1.Height = visinaGrafikona + 2 + SystemInformation.HorizontalScrollBarHeight;
             else
                 this.panel1.Height = visinaGrafikona + 2;
+            graf.Dispose();
             PBgrafikon.Image = grafikon;
+            prethodna.Dispose();
+            if (prikazana != null && prikazana != prethodna)
+                prikazana.Dispose();
             this.panel1.Refresh();
         }
         /// <summary>
@@ -781,7 +787,13 @@ namespace Putanja_dijabole
             olovkaK.StartCap = LineCap.ArrowAnchor;
             olovkaK.EndCap = LineCap.ArrowAnchor;
             graf.DrawLine(olovkaK, kursor, e.Location);
+            graf.Dispose();
+            olovkaK.Dispose();
+            // The copy from the previous move is released once replaced.
+            Image prethodna = PBgrafikon.Image;
             PBgrafikon.Image = slikaPBK;
+            if (prethodna != grafikon)
+                prethodna.Dispose();
         }
         private void resetujPrikazMerenja()
         {
@@ -1215,6 +1227,8 @@ namespace Putanja_dijabole
             double vremeLeta = tabela[indeksKursora][2];
             lab_VremeLeta.Text = Math.Round(vremeLeta, 3).ToString("N3") + " s";   //vreme leta
             groupBox5.Text = "Putanja (na " + indeksKursora + ".m):";
+            // The image drawn before, and an arrow copy shown over it, are released once replaced.
+            Image prethodna = grafikon, prikazana = PBgrafikon.Image;
             grafikon = new Bitmap(600, 600);
             Graphics graf = Graphics.FromImage(grafikon);
             graf.PixelOffsetMode = PixelOffsetMode.HighQuality;
@@ -1268,7 +1282,11 @@ namespace Putanja_dijabole
                 končanica = Properties.Resources.koncanica_BDC;
             // The reticle is drawn last so it stays on top of the target.
             graf.DrawImage(končanica, 0, 0, 600, 600);
+            graf.Dispose();
             PBgrafikon.Image = grafikon;
+            prethodna.Dispose();
+            if (prikazana != null && prikazana != prethodna)
+                prikazana.Dispose();
             panel1.Refresh();
         }
         private void UradiNišan()
@@ -1280,6 +1298,8 @@ namespace Putanja_dijabole
             pB_Wait.Visible = true;
             pB_Wait.Refresh();
             KreirajTabelu();
+            // A steep or slow shot can end the table early, so the target is kept on its last row.
+            numUD_DaljinaMeteNišan.Maximum = tabela.Count - 1;
             KreirajNišan();
             KreirajGrafikonUgla();
             pB_Wait.Visible = false;

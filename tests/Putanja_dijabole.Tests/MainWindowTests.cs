@@ -126,6 +126,12 @@ namespace Putanja_dijabole.Tests
                 Bitmap shown = (Bitmap)chart.Image;
                 Assert.NotSame(bare, shown);
                 Assert.NotEqual(bare.GetPixel(15 * 24, 300), shown.GetPixel(15 * 24, 300));
+                // Each move's copy is released when the next one is shown; the bare chart stays.
+                Raise(chart, "OnMouseDown", new MouseEventArgs(MouseButtons.Left, 1, 10 * 24, 200, 0));
+                Raise(chart, "OnMouseMove", new MouseEventArgs(MouseButtons.Left, 0, 12 * 24, 300, 0));
+                Raise(chart, "OnMouseMove", new MouseEventArgs(MouseButtons.Left, 0, 14 * 24, 300, 0));
+                Assert.Throws<ArgumentException>(() => shown.Width);
+                Assert.Equal(35 * 24, bare.Width);
             });
         }
 
@@ -178,6 +184,15 @@ namespace Putanja_dijabole.Tests
                 Assert.NotSame(before, before = Chart(g).Image);
                 Find<RadioButton>(g, "rB_KonBDC").Checked = true;
                 Assert.NotSame(before, Chart(g).Image);
+
+                // A steep shot that ends the table early brings the target back to its last meter.
+                target.Value = 35;
+                Spinner(g, "BrzinaDijabole").Value = 10;
+                Spinner(g, "HorizontalniUgao").Value = 90;
+                int last = Table(g).Count - 1;
+                Assert.InRange(last, 2, 34);
+                Assert.Equal(last, target.Value);
+                Assert.Equal("Putanja (na " + last + ".m):", Find<GroupBox>(g, "groupBox5").Text);
             });
         }
 
