@@ -158,7 +158,7 @@ namespace Putanja_dijabole
             double brzina = Convert.ToDouble(numUD_BrzinaDijabole.Value);
             // Vertical speed term for a sloped shot: the muzzle speed scaled by the angle over
             // 90°. It is negative for an upward angle.
-            double visinaMete = -Convert.ToDouble(numUD_HorizontalniUgao.Value) / 90.0 * brzina;
+            double početnaBrzinaPadanja = -Convert.ToDouble(numUD_HorizontalniUgao.Value) / 90.0 * brzina;
 
             double[] početak = new double[6];
             početak[0] = 0;
@@ -170,7 +170,7 @@ namespace Putanja_dijabole
 
             // The root of zero makes the start time zero, so the first row also has zero drop.
             početak[2] = -Math.Sqrt(0 / (0.5 * gravitacija));
-            početak[3] = visinaMete + početak[2] * gravitacija;
+            početak[3] = početnaBrzinaPadanja + početak[2] * gravitacija;
             početak[1] = 0.5 * gravitacija * početak[2] * početak[2];
             početak[4] = brzina;
             početak[5] = Convert.ToDouble(numUD_HorizontalniUgao.Value);
@@ -193,7 +193,7 @@ namespace Putanja_dijabole
                 // Time to cross one meter at the mean of the old and new speed. Here that is 1 /
                 // ((195 + 193.52) / 2) ≈ 0.00515 s, added to the running flight time.
                 novi[2] = 1 / ((previous[4] + brzinaNova) / 2.0) + previous[2];
-                novi[3] = visinaMete + novi[2] * gravitacija;
+                novi[3] = početnaBrzinaPadanja + novi[2] * gravitacija;
                 // Drop in meters from free fall over the elapsed time. It is scaled toward zero as
                 // the angle nears ±90°. After the first meter at 0° it is 0.5 × 9.80665 × 0.00515²
                 // ≈ 0.00013 m.
@@ -983,7 +983,7 @@ namespace Putanja_dijabole
             Graphics graf = Graphics.FromImage(slika);
             graf.FillRectangle(new SolidBrush(Color.White), 0, 0, slika.Width, slika.Height);     //osveži pozadinu
             //--------------------tabela----------------
-            double Pad = Convert.ToDouble(numUD_VisinaOptike.Value);
+            double visinaOptike_ = Convert.ToDouble(numUD_VisinaOptike.Value);
             List<string[]> pisanje = new List<string[]>();
             pisanje.Add(new string[] { "Daljina", "Brzina", "Energija", "POI", "MOA", "MRAD", "Vreme leta" });
             for (int i = pocetnakoordinata; i < tabela.Count; i++)
@@ -994,7 +994,7 @@ namespace Putanja_dijabole
                 redak[1] = brzina.ToString("N2") + " m/s";
                 redak[2] = (brzina * brzina * Convert.ToDouble(numUD_TežinaDijabole.Value) / 2000.0).ToString("N2") + " J";
                 // Same POI rule as the chart: line of sight minus pellet height, positive above.
-                double putanjaLinijaSaP = i * Convert.ToDouble(-numUD_OptičkaLinija.Value) / Convert.ToDouble(numUD_Daljina.Value) - (Pad + tabela[i][1] * 1000);
+                double putanjaLinijaSaP = i * Convert.ToDouble(-numUD_OptičkaLinija.Value) / Convert.ToDouble(numUD_Daljina.Value) - (visinaOptike_ + tabela[i][1] * 1000);
                 string uplus = "+";
                 if (putanjaLinijaSaP <= 0)
                     uplus = "";
@@ -1208,8 +1208,8 @@ namespace Putanja_dijabole
             int indeksKursora = (int)numUD_DaljinaMeteNišan.Value;
             double brzina = tabela[indeksKursora][4];
             lab_Brzina.Text = brzina.ToString("N2") + " m/s";
-            double brzinaNaNisanu = brzina * brzina * Convert.ToDouble(numUD_TežinaDijabole.Value) / 2000.0;
-            lab_Energija.Text = brzinaNaNisanu.ToString("N2") + " J";
+            double energija = brzina * brzina * Convert.ToDouble(numUD_TežinaDijabole.Value) / 2000.0;
+            lab_Energija.Text = energija.ToString("N2") + " J";
             double putanjaLinijaSaP = indeksKursora * Convert.ToDouble(-numUD_OptičkaLinija.Value) / Convert.ToDouble(numUD_Daljina.Value) - (visinaOptike_ + tabela[indeksKursora][1] * 1000);
             string uplus = "+";
             if (putanjaLinijaSaP <= 0)
@@ -1257,9 +1257,8 @@ namespace Putanja_dijabole
                 meta = Properties.Resources.metaLimß16ß;
             else if (cB_OdabirMete.SelectedIndex == 5)
                 meta = Properties.Resources.metaLimß20ß;
-            double velicinaM = visinaM;
             // Angular size of the target in MOA: 100 mm at 20 m is about 17.19 MOA.
-            double visinaPoistoVelePruta_x_dužaAB_ab_MAKORIUZME_ = Math.Round(Math.Atan2(velicinaM, indeksKursora * 1000.0) / (Math.PI / 180.0) * 60.0, 2);
+            double ugaonaVeličinaMete = Math.Round(Math.Atan2(visinaM, indeksKursora * 1000.0) / (Math.PI / 180.0) * 60.0, 2);
             // Tangent of one minute of angle, with 1/60° given in radians.
             double tangensOd1MOA = Math.Tan(0.0002908882086657216);
             // 1 MOA at 20 m is 20000 × tan(1/60°) ≈ 5.8 mm. Multiplied by 3.437833 this gives 20.0
@@ -1270,7 +1269,7 @@ namespace Putanja_dijabole
             // places the target 17 px higher.
             int pomerajVis = 300 - (int)Math.Round(Ugao * 10, 0);
             // The target is drawn at 10 px per MOA of its angular size, 172 px for 100 mm at 20 m.
-            int pomerajVisMete = (int)Math.Round(visinaPoistoVelePruta_x_dužaAB_ab_MAKORIUZME_ * 10, 0);
+            int pomerajVisMete = (int)Math.Round(ugaonaVeličinaMete * 10, 0);
             Size velicina = new Size(pomerajVisMete, pomerajVisMete);
             // Windage uses the same 10 px per MOA, so the trackbar's ±100 equals ±10 MOA.
             Point vrh = new Point(300 + tB_BočnoPomeranje.Value - velicina.Width / 2, pomerajVis - velicina.Height / 2);
