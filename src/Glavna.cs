@@ -189,7 +189,7 @@ namespace Putanja_dijabole
                 // ends the table below.
                 double brzinaNova = Math.Sqrt(previous[4] * previous[4] - 2.0 * gravitacija * (Convert.ToDouble(numUD_HorizontalniUgao.Value) / 90.0)) - adj;
 
-                novi[0] = Convert.ToDouble(i);
+                novi[0] = i;
                 // Time to cross one meter at the mean of the old and new speed. Here that is 1 /
                 // ((195 + 193.52) / 2) ≈ 0.00515 s, added to the running flight time.
                 novi[2] = 1 / ((previous[4] + brzinaNova) / 2.0) + previous[2];
@@ -254,24 +254,24 @@ namespace Putanja_dijabole
                 graf.SmoothingMode = SmoothingMode.HighQuality;
             graf.FillRectangle(pozadina, 0, 0, grafikon.Width, grafikon.Height);     //osveži prozor
 
-            System.Drawing.Pen olovka = new Pen(Color.Gray, 1);
+            Pen olovka = new Pen(Color.Gray, 1);
             olovka.DashStyle = DashStyle.Solid;
-            System.Drawing.Pen olovkaC = new Pen(Color.Gray, 1);
+            Pen olovkaC = new Pen(Color.Gray, 1);
             olovkaC.DashStyle = DashStyle.Dot;
 
             // Major grid step from a 1-2-5 series, with minor lines every fifth of it. With a 600
             // mm range the step is 100 mm and the minor lines fall 20 px apart.
             double podela = dajPodelu(maxVisina);
-            int odstojanje = (int)Math.Round(map(podela / 5, 0, maxVisina, 0, Convert.ToDouble(visinaGrafikona)), 0);
+            int odstojanje = (int)Math.Round(map(podela / 5, 0, maxVisina, 0, visinaGrafikona), 0);
             // Row where the trajectory starts. The chart top is the line of sight at the muzzle,
             // and the pellet starts one sight height below it.
-            int nulaMete = (int)Math.Round(map(visinaOptike_, 0, maxVisina, 0, Convert.ToDouble(visinaGrafikona)), 0);
+            int nulaMete = (int)Math.Round(map(visinaOptike_, 0, maxVisina, 0, visinaGrafikona), 0);
             graf.DrawString("0 mm", this.Font, new SolidBrush(Color.Black), 0, nulaMete);
             // Major lines run from 10 steps above to 10 below the zero row. Lines above the image
             // are skipped, and the loop stops once a line falls below the bottom.
             for (int c = -10; c <= 10; c++)
             {
-                int number = (int)Math.Round(map((podela) * c + visinaOptike_, 0, maxVisina, 0, Convert.ToDouble(visinaGrafikona)), 0);
+                int number = (int)Math.Round(map((podela) * c + visinaOptike_, 0, maxVisina, 0, visinaGrafikona), 0);
                 if (number > visinaGrafikona)
                     break;
                 else if (number >= 0)
@@ -291,8 +291,8 @@ namespace Putanja_dijabole
 
             for (int i = 1; i < tabela.Count; i++)
             {
-                int toY = (int)Math.Round(map(tabela[i - 1][1] * 1000 + visinaOptike_, 0, maxVisina, 0, Convert.ToDouble(visinaGrafikona)), 0);
-                int fromY = (int)Math.Round(map(tabela[i][1] * 1000 + visinaOptike_, 0, maxVisina, 0, Convert.ToDouble(visinaGrafikona)), 0);
+                int toY = (int)Math.Round(map(tabela[i - 1][1] * 1000 + visinaOptike_, 0, maxVisina, 0, visinaGrafikona), 0);
+                int fromY = (int)Math.Round(map(tabela[i][1] * 1000 + visinaOptike_, 0, maxVisina, 0, visinaGrafikona), 0);
                 graf.DrawLine(olovkaC, f * i, 0, f * i, visinaGrafikona);
                 graf.DrawLine(new Pen(Color.Red, 3), (i - 1) * f, toY, i * f, fromY);
                 // Distance labels thin out when there are few pixels per meter. Charts of 102 rows
@@ -334,7 +334,7 @@ namespace Putanja_dijabole
             }
             // Line of sight, from the top-left corner at the muzzle to -numUD_OptičkaLinija mm at
             // the right edge. It is the same line the POI values are measured from.
-            graf.DrawLine(new Pen(Color.Blue, 1), 0, 0, grafikon.Width, (int)Math.Round(map(Convert.ToDouble(-numUD_OptičkaLinija.Value), 0, maxVisina, 0, Convert.ToDouble(visinaGrafikona)), 0));     //optička linija
+            graf.DrawLine(new Pen(Color.Blue, 1), 0, 0, grafikon.Width, (int)Math.Round(map(Convert.ToDouble(-numUD_OptičkaLinija.Value), 0, maxVisina, 0, visinaGrafikona), 0));     //optička linija
 
             // Adds room for the horizontal scroll bar only when the chart is wider than the
             // visible area.
@@ -648,7 +648,6 @@ namespace Putanja_dijabole
 
         private void pB_HorizontalniUgao_MouseMove(object sender, MouseEventArgs e)
         {
-            Rectangle bounds = new Rectangle(new Point(0, 0), pB_HorizontalniUgao.Size);
             if (hUgao_mouseDown)
             {
                 int yU = (int)Math.Round(Math.Atan2(pB_HorizontalniUgao.Height / 2 - e.Y, e.X) / (Math.PI / 180), 0);
@@ -692,8 +691,8 @@ namespace Putanja_dijabole
             double visinaOptike_ = Convert.ToDouble(numUD_VisinaOptike.Value);
             double minVisina = Math.Round(Math.Max(tabela[0][1] * 1000, tabela[tabela.Count - 1][1] * 1000), 3);
             double maxVisina = Math.Round(Math.Max(minVisina + visinaOptike_, Convert.ToDouble(-numUD_OptičkaLinija.Value)), 3);
-            int nulaMete = (int)Math.Round(map(visinaOptike_, 0, maxVisina, 0, Convert.ToDouble(visinaGrafikona)), 0);
-            merenjeVisina = Math.Round(map(e.Y - nulaMete, 0, Convert.ToDouble(visinaGrafikona), 0, maxVisina), 0);
+            int nulaMete = (int)Math.Round(map(visinaOptike_, 0, maxVisina, 0, visinaGrafikona), 0);
+            merenjeVisina = Math.Round(map(e.Y - nulaMete, 0, visinaGrafikona, 0, maxVisina), 0);
             int indeksTacke = (int)Math.Round(e.X / numUD_Zoom.Value, 0);
             merenjeBrzina = Math.Round(tabela[indeksTacke][4], 2);
             resetujPrikazMerenja();
@@ -710,10 +709,10 @@ namespace Putanja_dijabole
             double visinaOptike_ = Convert.ToDouble(numUD_VisinaOptike.Value);
             double minVisina = Math.Round(Math.Max(tabela[0][1] * 1000, tabela[tabela.Count - 1][1] * 1000), 3);
             double maxVisina = Math.Round(Math.Max(minVisina + visinaOptike_, Convert.ToDouble(-numUD_OptičkaLinija.Value)), 3);
-            int nulaMete = (int)Math.Round(map(visinaOptike_, 0, maxVisina, 0, Convert.ToDouble(visinaGrafikona)), 0);
+            int nulaMete = (int)Math.Round(map(visinaOptike_, 0, maxVisina, 0, visinaGrafikona), 0);
             // Inverse of the chart mapping, from the pixel offset below the zero row back to
             // millimeters. The label flips the sign so that up is positive.
-            double visinaKursor = Math.Round(map(e.Y - nulaMete, 0, Convert.ToDouble(visinaGrafikona), 0, maxVisina), 0);
+            double visinaKursor = Math.Round(map(e.Y - nulaMete, 0, visinaGrafikona, 0, maxVisina), 0);
             lab_VisinaKursor.Text = (-visinaKursor).ToString("#,#0.#") + " mm";
             // The cursor is rounded to the nearest whole meter, which is the table row.
             int indeksTacke = (int)Math.Round(e.X / numUD_Zoom.Value, 0);
@@ -783,7 +782,7 @@ namespace Putanja_dijabole
             Graphics graf = Graphics.FromImage(slikaPBK);
             graf.PixelOffsetMode = PixelOffsetMode.HighQuality;
             graf.SmoothingMode = SmoothingMode.HighQuality;
-            System.Drawing.Pen olovkaK = new Pen(Color.Black, 1);
+            Pen olovkaK = new Pen(Color.Black, 1);
             olovkaK.StartCap = LineCap.ArrowAnchor;
             olovkaK.EndCap = LineCap.ArrowAnchor;
             graf.DrawLine(olovkaK, kursor, e.Location);
@@ -944,8 +943,6 @@ namespace Putanja_dijabole
         }
         private void sačuvajKaoSlikuToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            Bitmap slika = new Bitmap(770, 1150);
-            Graphics graf = Graphics.FromImage(slika);
             // A null sender puts PrintPage in save mode.
             PrintPage(null, null);
         }
@@ -988,7 +985,7 @@ namespace Putanja_dijabole
             pisanje.Add(new string[] { "Daljina", "Brzina", "Energija", "POI", "MOA", "MRAD", "Vreme leta" });
             for (int i = pocetnakoordinata; i < tabela.Count; i++)
             {
-                string[] redak = new string[7]; ;
+                string[] redak = new string[7];
                 redak[0] = i.ToString("N1") + " m";
                 double brzina = tabela[i][4];
                 redak[1] = brzina.ToString("N2") + " m/s";
@@ -1203,7 +1200,7 @@ namespace Putanja_dijabole
             double visinaOptike_ = Convert.ToDouble(numUD_VisinaOptike.Value);
             double minVisina = Math.Round(Math.Max(tabela[0][1] * 1000, tabela[tabela.Count - 1][1] * 1000), 3);
             double maxVisina = Math.Round(Math.Max(minVisina + visinaOptike_, Convert.ToDouble(-numUD_OptičkaLinija.Value)), 3);
-            int nulaMete = (int)Math.Round(map(visinaOptike_, 0, maxVisina, 0, Convert.ToDouble(visinaGrafikona)), 0);
+            int nulaMete = (int)Math.Round(map(visinaOptike_, 0, maxVisina, 0, visinaGrafikona), 0);
             // The target distance in whole meters is the table row.
             int indeksKursora = (int)numUD_DaljinaMeteNišan.Value;
             double brzina = tabela[indeksKursora][4];
