@@ -11,7 +11,7 @@ using static Putanja_dijabole.Tests.Ui;
 namespace Putanja_dijabole.Tests
 {
     /// <summary>
-    /// One test a job of the main window, through Glavna as the program builds it.
+    /// What a user does in the main window, through Glavna as the program builds it.
     /// </summary>
     public class MainWindowTests : UiTest
     {

@@ -7,7 +7,7 @@ using static Putanja_dijabole.Tests.Ui;
 namespace Putanja_dijabole.Tests
 {
     /// <summary>
-    /// The rules the jobs rest on.
+    /// The rules that the chart, the scope, the help texts and the profiles rest on.
     /// </summary>
     public class RuleTests : UiTest
     {
